@@ -55,6 +55,7 @@ namespace Match_Snatch
                     game.OnPropertyChanged("total");
                     game.OnPropertyChanged("limit");
                     resetTrackerBar();
+                    pnlGUI.Refresh();
                 }
                 catch (Exception ex)
                 {
@@ -183,6 +184,7 @@ namespace Match_Snatch
                      game = new CMatches(Properties.Settings.Default.DefaultTotal, Properties.Settings.Default.DefaultLimit);
                      setUpDataBindings();
                      changeCurrentSettingsToolStripMenuItem.Enabled = true;
+                     btnTakeMatches.Text = "Take player's turn";
                  }
                  else
                  {
