@@ -26,6 +26,7 @@ namespace Match_Snatch
             setUpDataBindings();
             resetGUI();
             lblMatchesToTake.DataBindings.Add("Text", tbPlayerMove, "Value", true);
+            resetTrackerBar();
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)

@@ -73,12 +73,22 @@ namespace MatchSnatch.Tests
         [Fact]
         public void startDealsTheDefaultTotalWithTheDefaultLimit()
         {
-            using (frmMain form = new frmMain())
+            Settings.Default.DefaultTotal = 20;
+            Settings.Default.DefaultLimit = 4;
+            try
             {
-                form.Show();
-                Assert.Equal(Settings.Default.DefaultTotal.ToString(), control<Label>(form, "lblMatchesRemaining").Text);
-                Assert.Equal(Settings.Default.DefaultLimit.ToString(), control<Label>(form, "lblCurrentLimit").Text);
-                Assert.Equal(Settings.Default.DefaultLimit, control<TrackBar>(form, "tbPlayerMove").Maximum);
+                using (frmMain form = new frmMain())
+                {
+                    form.Show();
+                    Assert.Equal("20", control<Label>(form, "lblMatchesRemaining").Text);
+                    Assert.Equal("4", control<Label>(form, "lblCurrentLimit").Text);
+                    Assert.Equal(4, control<TrackBar>(form, "tbPlayerMove").Maximum);
+                }
+            }
+            finally
+            {
+                Settings.Default.DefaultTotal = 30;
+                Settings.Default.DefaultLimit = 7;
             }
         }
 
