@@ -86,14 +86,15 @@ namespace Match_Snatch
         static public CMatches load(string fileName)
         {
             System.Diagnostics.Trace.Assert(fileName.Length > 0, "Invalid filename.");
-            FileStream aStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-            BinaryReader reader = new BinaryReader(aStream);
-            int loadedTotal = reader.ReadInt32();
-            int loadedLimit = reader.ReadInt32();
-            CMatches deserializedCM = new CMatches(loadedTotal, loadedLimit);
-            deserializedCM.playerGo = reader.ReadBoolean();
-            aStream.Close();
-            return deserializedCM;
+            using (FileStream aStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+            {
+                BinaryReader reader = new BinaryReader(aStream);
+                int loadedTotal = reader.ReadInt32();
+                int loadedLimit = reader.ReadInt32();
+                CMatches deserializedCM = new CMatches(loadedTotal, loadedLimit);
+                deserializedCM.playerGo = reader.ReadBoolean();
+                return deserializedCM;
+            }
         }
 
         public bool isWon()
