@@ -15,14 +15,12 @@ namespace Match_Snatch
         private int numOfMatchYSections = 20;
         private CMatches game;
         private CComputerPlayer ai;
-        private Graphics g;
 
         public frmMain()
         {
             InitializeComponent();
             game = new CMatches(Properties.Settings.Default.DefaultTotal, Properties.Settings.Default.DefaultLimit);
             ai = new CComputerPlayer();
-            g = pnlGUI.CreateGraphics();
             setUpDataBindings();
             resetGUI();
             lblMatchesToTake.DataBindings.Add("Text", tbPlayerMove, "Value", true);
@@ -269,15 +267,17 @@ namespace Match_Snatch
              // draw all the sticks
              for (int i = 0; i < game.Total; ++i)
              {
-                 g.FillRectangle(redBrush, pt.X, pt.Y, xOffset, stickheight);
+                 e.Graphics.FillRectangle(redBrush, pt.X, pt.Y, xOffset, stickheight);
 
                  pt.Y += stickheight;
 
-                 g.FillRectangle(yellowBrush, pt.X, pt.Y, xOffset, matchhead);
+                 e.Graphics.FillRectangle(yellowBrush, pt.X, pt.Y, xOffset, matchhead);
 
                  pt.X += xOffset * 2;
                  pt.Y -= stickheight;
              }
+             redBrush.Dispose();
+             yellowBrush.Dispose();
          }
 
         private void resetGUI()
