@@ -12,7 +12,7 @@ namespace Match_Snatch
         private IContainer components = null;
         private int xOffset = 0;
         private int yOffset = 0;
-        private int numOfMatchYSections = 20;
+        private int numOfMatchYSections = DEFAULT_NUM_OF_MATCH_YSECTIONS;
         private CMatches game;
         private CComputerPlayer ai;
 
