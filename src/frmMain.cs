@@ -257,9 +257,9 @@ namespace Match_Snatch
          {
              // set up brushes for the sticks and match head
              Brush redBrush = new SolidBrush(Color.Red);
-             int stickheight = (int)((numOfMatchYSections - 2) * 0.1 * yOffset);
+             int matchhead = (int)((numOfMatchYSections - 2) * 0.1 * yOffset);
              Brush yellowBrush = new SolidBrush(Color.Yellow);
-             int matchhead = (int)((numOfMatchYSections - 2) * 0.9 * yOffset);
+             int stickheight = (int)((numOfMatchYSections - 2) * 0.9 * yOffset);
 
              // starting coordinates for drawing the first matchstick
              Point pt = new Point( xOffset , yOffset);
@@ -267,14 +267,14 @@ namespace Match_Snatch
              // draw all the sticks
              for (int i = 0; i < game.Total; ++i)
              {
-                 e.Graphics.FillRectangle(redBrush, pt.X, pt.Y, xOffset, stickheight);
+                 e.Graphics.FillRectangle(redBrush, pt.X, pt.Y, xOffset, matchhead);
 
-                 pt.Y += stickheight;
+                 pt.Y += matchhead;
 
-                 e.Graphics.FillRectangle(yellowBrush, pt.X, pt.Y, xOffset, matchhead);
+                 e.Graphics.FillRectangle(yellowBrush, pt.X, pt.Y, xOffset, stickheight);
 
                  pt.X += xOffset * 2;
-                 pt.Y -= stickheight;
+                 pt.Y -= matchhead;
              }
              redBrush.Dispose();
              yellowBrush.Dispose();
